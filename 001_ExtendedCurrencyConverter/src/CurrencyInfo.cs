@@ -44,8 +44,9 @@ namespace ExtendedCurrencyConverter
 
         private void CloseButton_Click(object sender, EventArgs e)
         {
-            Dispose();
+            // Closed before it is disposed: the other order leaves the main window disabled under Mono.
             Close();
+            Dispose();
         }
 
         private void SubmitChangeRequestButton_Click(object sender, EventArgs e)

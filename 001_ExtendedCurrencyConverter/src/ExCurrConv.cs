@@ -291,8 +291,10 @@ namespace ExtendedCurrencyConverter
         /// from that backup, so a failed download does not leave a missing or partial file. Nothing
         /// is downloaded if the folder or the backup is not available.
         /// </summary>
-        private void UpdateExchangeRatesList()
+        internal void UpdateExchangeRatesList()
         {
+            // A rollback that failed in an earlier update does not block this one.
+            ExchangeRates.rollbackFailCount = 0;
             ExchangeRates.XmlDataFolderCreate();
             if (ExchangeRates.xmlDataFolderExist)
             {
@@ -348,7 +350,7 @@ namespace ExtendedCurrencyConverter
         /// are disabled and the files on disk are used as they are. The status bar issue date is
         /// refreshed in every case.
         /// </summary>
-        private void LoadExchangeRatesList()
+        internal void LoadExchangeRatesList()
         {
             if ((ExchangeRates.xmlDataFolderExist
                  && ExchangeRates.xmlBackupDone
@@ -1080,6 +1082,7 @@ namespace ExtendedCurrencyConverter
         {
             Locale.UpdateExchangeRatesListCulture();
             UpdateExchangeRatesList frmUERL = new UpdateExchangeRatesList();
+            frmUERL.Owner = this;
             frmUERL.ShowDialog();
 
             // The update dialog may change the issue date, so the label is refreshed afterwards.

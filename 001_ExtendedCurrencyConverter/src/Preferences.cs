@@ -399,8 +399,9 @@ namespace ExtendedCurrencyConverter
 
         private void CloseWindow()
         {
-            Dispose();
+            // Closed before it is disposed: the other order leaves the main window disabled under Mono.
             Close();
+            Dispose();
         }
         
     }

@@ -1,0 +1,85 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using LibraryECC;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ExtendedCurrencyConverter.Tests
+{
+    /// <summary>
+    /// Starts the program as Program.Main joins it, on the stubs' rate lists, and reaches the
+    /// windows' private controls and handlers.
+    /// </summary>
+    internal static class Ui
+    {
+        public static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs"));
+
+        /// <summary>
+        /// Default settings, the stubs' lists as the data files, updates off and past the first
+        /// run; then the main window built and shown.
+        /// </summary>
+        public static ExCurrConv Start()
+        {
+            new Properties.Settings().Reset();
+            ExchangeRates.dataSource = 0;
+            ExchangeRates.LoadDataSource();
+            Directory.CreateDirectory(ExchangeRates.xmlDataFolderPath);
+            File.Copy(Path.Combine(Stubs, "denni_kurz.xml"), ExchangeRates.xmlDataFilePath[0], true);
+            File.Copy(Path.Combine(Stubs, "kurzy.xml"), ExchangeRates.xmlDataFilePath[1], true);
+            ApplicationSettings.LoadSettings();
+            ApplicationSettings.isFirstRun = false;
+            ApplicationSettings.updateExchangeRates = false;
+            ExCurrConv form = new ExCurrConv();
+            form.Show();
+            return form;
+        }
+
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static object Call(object owner, string method, params object[] args)
+        {
+            return owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, args);
+        }
+
+        public static void Click(object owner, string item)
+        {
+            object control = owner.GetType().GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            if (control is Button) ((Button)control).PerformClick();
+            else ((ToolStripItem)control).PerformClick();
+        }
+
+        public static string Status(ExCurrConv form)
+        {
+            return Get<ToolStripStatusLabel>(form, "StatusToolStripStatusLabel").Text;
+        }
+
+        /// <summary>
+        /// Runs open, which shows a modal window; once that window is on screen it is handed to
+        /// onShown, then closed if still open. Returns the window's title.
+        /// </summary>
+        public static string Modal(Action open, Action<Form> onShown = null)
+        {
+            string title = null;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                title = dialog.Text;
+                if (onShown != null) onShown(dialog);
+                if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+            };
+            timer.Start();
+            open();
+            timer.Dispose();
+            return title;
+        }
+    }
+}
