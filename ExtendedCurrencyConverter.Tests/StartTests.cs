@@ -20,8 +20,8 @@ namespace ExtendedCurrencyConverter.Tests
         public void LicenseOpensAndCloses()
         {
             ExCurrConv form = Ui.Start();
-            string title = Ui.Modal(() => Ui.Click(form, "LicenseToolStripMenuItem"), dialog => Ui.Click(dialog, "CloseButton"));
-            Assert.Equal("License", title);
+            var titles = Ui.Modal(() => Ui.Click(form, "LicenseToolStripMenuItem"), dialog => Ui.Click(dialog, "CloseButton"));
+            Assert.Equal(new[] { "License" }, titles);
             Assert.True(form.Enabled);
             form.Dispose();
         }

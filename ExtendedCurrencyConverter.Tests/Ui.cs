@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -54,32 +55,59 @@ namespace ExtendedCurrencyConverter.Tests
             else ((ToolStripItem)control).PerformClick();
         }
 
+        public static void Pick(object owner, string listBox, string code)
+        {
+            ListBox box = Get<ListBox>(owner, listBox);
+            box.SelectedIndex = box.Items.Cast<string>().ToList().FindIndex(item => item.StartsWith(code));
+        }
+
+        /// <summary>
+        /// Types into the amount box as a user would: KeyDown, then KeyPress, then the box's own
+        /// edit when the key is not handled. '\b' is Backspace, '\r' Enter, '\x7f' Delete.
+        /// </summary>
+        public static void Type(ExCurrConv form, string keys)
+        {
+            TextBox box = Get<TextBox>(form, "FromTextBox");
+            foreach (char c in keys)
+            {
+                Keys key = c == '\b' ? Keys.Back : c == '\r' ? Keys.Enter : c == '\x7f' ? Keys.Delete : Keys.A;
+                Call(form, "FromTextBox_KeyDown", box, new KeyEventArgs(key));
+                if (key == Keys.Delete) continue;
+                KeyPressEventArgs press = new KeyPressEventArgs(c);
+                Call(form, "FromTextBox_KeyPress", box, press);
+                if (press.Handled) continue;
+                box.Text = c == '\b' ? box.Text.Substring(0, box.TextLength - 1) : box.Text + c;
+                box.SelectionStart = box.TextLength;
+            }
+        }
+
         public static string Status(ExCurrConv form)
         {
             return Get<ToolStripStatusLabel>(form, "StatusToolStripStatusLabel").Text;
         }
 
         /// <summary>
-        /// Runs open, which shows a modal window; once that window is on screen it is handed to
-        /// onShown, then closed if still open. Returns the window's title.
+        /// Runs open, which shows modal windows; each one on screen is handed to onShown, then
+        /// closed if still open. Returns their titles in order.
         /// </summary>
-        public static string Modal(Action open, Action<Form> onShown = null)
+        public static List<string> Modal(Action open, Action<Form> onShown = null)
         {
-            string title = null;
+            List<string> titles = new List<string>();
+            List<Form> seen = new List<Form>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible);
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(form => form.Modal && form.Visible && !seen.Contains(form));
                 if (dialog == null) return;
-                timer.Stop();
-                title = dialog.Text;
+                seen.Add(dialog);
+                titles.Add(dialog.Text);
                 if (onShown != null) onShown(dialog);
                 if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
             };
             timer.Start();
             open();
             timer.Dispose();
-            return title;
+            return titles;
         }
     }
 }
