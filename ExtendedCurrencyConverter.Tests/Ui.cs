@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -24,7 +25,13 @@ namespace ExtendedCurrencyConverter.Tests
         /// </summary>
         public static ExCurrConv Start()
         {
-            new Properties.Settings().Reset();
+            Properties.Settings settings = new Properties.Settings();
+            foreach (SettingsProperty property in settings.Properties)
+            {
+                if (property.Attributes[typeof(UserScopedSettingAttribute)] != null)
+                    settings[property.Name] = new SettingsPropertyValue(property).PropertyValue;
+            }
+            settings.Save();
             ExchangeRates.dataSource = 0;
             ExchangeRates.LoadDataSource();
             Directory.CreateDirectory(ExchangeRates.xmlDataFolderPath);
@@ -81,6 +88,30 @@ namespace ExtendedCurrencyConverter.Tests
             }
         }
 
+        /// <summary>
+        /// Puts a program of that name first on PATH that leaves a marker file when run; returns
+        /// the marker's path.
+        /// </summary>
+        public static string FakeProgram(string name)
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string program = Path.Combine(folder, name);
+            File.WriteAllText(program, "#!/bin/sh\ntouch \"$0.ran\"\n");
+            System.Diagnostics.Process.Start("chmod", "+x \"" + program + "\"").WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            return program + ".ran";
+        }
+
+        public static bool WaitFor(string file)
+        {
+            for (int i = 0; i < 50 && !File.Exists(file); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+            }
+            return File.Exists(file);
+        }
+
         public static string Status(ExCurrConv form)
         {
             return Get<ToolStripStatusLabel>(form, "StatusToolStripStatusLabel").Text;
@@ -101,8 +132,10 @@ namespace ExtendedCurrencyConverter.Tests
                 if (dialog == null) return;
                 seen.Add(dialog);
                 titles.Add(dialog.Text);
+                timer.Stop();
                 if (onShown != null) onShown(dialog);
                 if (!dialog.IsDisposed && dialog.Visible) dialog.Close();
+                timer.Start();
             };
             timer.Start();
             open();
