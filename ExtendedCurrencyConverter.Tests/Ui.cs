@@ -23,7 +23,7 @@ namespace ExtendedCurrencyConverter.Tests
         /// Default settings, the stubs' lists as the data files, updates off and past the first
         /// run; then the main window built and shown.
         /// </summary>
-        public static ExCurrConv Start()
+        public static ExCurrConv Start(bool firstRun = false)
         {
             Properties.Settings settings = new Properties.Settings();
             foreach (SettingsProperty property in settings.Properties)
@@ -38,7 +38,7 @@ namespace ExtendedCurrencyConverter.Tests
             File.Copy(Path.Combine(Stubs, "denni_kurz.xml"), ExchangeRates.xmlDataFilePath[0], true);
             File.Copy(Path.Combine(Stubs, "kurzy.xml"), ExchangeRates.xmlDataFilePath[1], true);
             ApplicationSettings.LoadSettings();
-            ApplicationSettings.isFirstRun = false;
+            ApplicationSettings.isFirstRun = firstRun;
             ApplicationSettings.updateExchangeRates = false;
             ExCurrConv form = new ExCurrConv();
             form.Show();
