@@ -111,6 +111,7 @@ namespace ExtendedCurrencyConverter.Tests
             Ui.Modal(() => Ui.Click(form, "CurrencyInfoToolStripMenuItem"), dialog =>
             {
                 Ui.Pick(dialog, "CurrencyListBox", "EUR");
+                Ui.AssertLaidOut(dialog);
                 info = Ui.Get<RichTextBox>(dialog, "CurrencyInfoRichTextBox").Text;
                 purpose = (string)Ui.Call(dialog, "purpose");
                 boxes = Ui.Modal(() => Ui.Click(dialog, "SubmitChangeRequestButton"));

@@ -19,6 +19,7 @@ namespace ExtendedCurrencyConverter.Tests
             Assert.Equal("&Soubor", Ui.Get<ToolStripMenuItem>(form, "FileToolStripMenuItem").Text);
             Assert.Contains("AUD\t\tAustralský dolar", Ui.Get<ListBox>(form, "FromListBox").Items.Cast<string>());
             Assert.Equal("Česká národní banka", Ui.Get<ToolStripStatusLabel>(form, "DataSourceToolStripStatusLabel").Text);
+            Ui.AssertLaidOut(form);
             Assert.Equal(new[] { "Licence" }, Ui.Modal(() => Ui.Click(form, "LicenseToolStripMenuItem")));
 
             Ui.Click(form, "EnglishToolStripMenuItem");

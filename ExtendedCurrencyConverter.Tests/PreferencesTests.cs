@@ -26,6 +26,7 @@ namespace ExtendedCurrencyConverter.Tests
                 Assert.Equal(0, Ui.Get<ListBox>(dialog, "DataSourcesListBox").SelectedIndex);
                 Assert.StartsWith("EUR", (string)Ui.Get<ListBox>(dialog, "DefaultCurrencyListBox").SelectedItem);
                 Assert.True(Ui.Get<Button>(dialog, "CancelPreferencesButton").Enabled);
+                Ui.AssertLaidOut(dialog);
             });
             form.Dispose();
         }

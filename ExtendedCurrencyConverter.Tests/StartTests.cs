@@ -16,6 +16,7 @@ namespace ExtendedCurrencyConverter.Tests
             Assert.Equal(Locale.dataSourceCNBNameLong, Ui.Get<ToolStripStatusLabel>(form, "DataSourceToolStripStatusLabel").Text);
             Assert.Equal("Ready", Ui.Status(form));
             Assert.Equal("12/11/2026", Ui.Get<ToolStripStatusLabel>(form, "ExchangeRatesListIssueDateToolStripStatusLabel").Text);
+            Ui.AssertLaidOut(form);
             form.Dispose();
         }
 

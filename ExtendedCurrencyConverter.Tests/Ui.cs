@@ -112,6 +112,22 @@ namespace ExtendedCurrencyConverter.Tests
             return File.Exists(file);
         }
 
+        /// <summary>
+        /// Every visible control has a size, lies wholly inside its parent and overlaps none of
+        /// its siblings.
+        /// </summary>
+        public static void AssertLaidOut(Control parent)
+        {
+            List<Control> children = parent.Controls.Cast<Control>().Where(child => child.Visible).ToList();
+            foreach (Control child in children)
+            {
+                Xunit.Assert.True(child.Width > 0 && child.Height > 0 && parent.ClientRectangle.Contains(child.Bounds), child.Name + " " + child.Bounds + " in " + parent.ClientRectangle);
+                Control overlapped = children.FirstOrDefault(other => other != child && other.Bounds.IntersectsWith(child.Bounds));
+                Xunit.Assert.True(overlapped == null, child.Name + " overlaps " + (overlapped == null ? "" : overlapped.Name));
+                if (child is Panel || child is GroupBox || child is TabControl) AssertLaidOut(child);
+            }
+        }
+
         public static string Status(ExCurrConv form)
         {
             return Get<ToolStripStatusLabel>(form, "StatusToolStripStatusLabel").Text;
