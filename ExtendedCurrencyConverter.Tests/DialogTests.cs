@@ -61,7 +61,7 @@ namespace ExtendedCurrencyConverter.Tests
         public void UpdateDownloadsNewRatesIntoMainWindow()
         {
             ExCurrConv form = Ui.Start();
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = Ui.NewFolder();
             File.WriteAllText(Path.Combine(folder, "denni_kurz.xml"), "<kurzy datum=\"14.12.2026\"><tabulka><radek kod=\"EUR\" mena=\"euro\" mnozstvi=\"1\" kurz=\"25,000\" zeme=\"EMU\"/></tabulka></kurzy>");
             File.Copy(Path.Combine(Ui.Stubs, "kurzy.xml"), Path.Combine(folder, "kurzy.xml"));
             Assert.Equal("Exchange rates list updated", Update(form, folder));
@@ -78,7 +78,7 @@ namespace ExtendedCurrencyConverter.Tests
         public void FailedUpdateKeepsEarlierFilesAndRates()
         {
             ExCurrConv form = Ui.Start();
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = Ui.NewFolder();
             Assert.Equal("Update failed; the earlier exchange rates are kept", Update(form, folder));
             Assert.Equal(24.150m, ExchangeRates.ExchangeRatesSortedList["EUR"]);
             Assert.Equal(10, ExchangeRates.ExchangeRatesSortedList.Count);

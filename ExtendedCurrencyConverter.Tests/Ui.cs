@@ -57,7 +57,7 @@ namespace ExtendedCurrencyConverter.Tests
 
         public static void Click(object owner, string item)
         {
-            object control = owner.GetType().GetField(item, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+            object control = Get<object>(owner, item);
             if (control is Button) ((Button)control).PerformClick();
             else ((ToolStripItem)control).PerformClick();
         }
@@ -92,9 +92,14 @@ namespace ExtendedCurrencyConverter.Tests
         /// Puts a program of that name first on PATH that leaves a marker file when run; returns
         /// the marker's path.
         /// </summary>
+        public static string NewFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        }
+
         public static string FakeProgram(string name)
         {
-            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+            string folder = NewFolder();
             string program = Path.Combine(folder, name);
             File.WriteAllText(program, "#!/bin/sh\ntouch \"$0.ran\"\n");
             System.Diagnostics.Process.Start("chmod", "+x \"" + program + "\"").WaitForExit();
