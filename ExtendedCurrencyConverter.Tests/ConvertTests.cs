@@ -38,6 +38,9 @@ namespace ExtendedCurrencyConverter.Tests
             Ui.Pick(form, "ToListBox", "VND");
             Ui.Click(form, "ConvertToolStripMenuItem");
             Assert.Equal("1,231.52709", To(form));
+
+            Ui.Type(form, "\b\r");
+            Assert.Equal("0", To(form));
             form.Dispose();
         }
 

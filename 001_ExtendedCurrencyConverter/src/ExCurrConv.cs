@@ -973,13 +973,9 @@ namespace ExtendedCurrencyConverter
             {
                 try
                 {
-                    // A zero result is not rewritten here, so after a divide-by-zero the "0" set
-                    // above stays. The rounding matches the five optional decimals of the format.
-                    if (ToAmount != 0)
-                    {
-                        ToAmount = Math.Round(ToAmount, 5, MidpointRounding.AwayFromZero);
-                        ToTextBox.Text = ToAmount.ToString("#,##0.#####", CultureInfo.CurrentCulture);
-                    }
+                    // The rounding matches the five optional decimals of the format.
+                    ToAmount = Math.Round(ToAmount, 5, MidpointRounding.AwayFromZero);
+                    ToTextBox.Text = ToAmount.ToString("#,##0.#####", CultureInfo.CurrentCulture);
                 }
                 catch (Exception)
                 {
