@@ -45,12 +45,20 @@ namespace ExtendedCurrencyConverter.Tests
         }
 
         [Fact]
-        public void PairWithoutLoadedRateShowsZeroRate()
+        public void PairWithoutLoadedRateShowsZeroRateAndConvertsNothing()
         {
             ExCurrConv form = Ui.Start();
             Ui.Pick(form, "FromListBox", "AUD");
             Ui.Pick(form, "ToListBox", "EUR");
             Assert.Equal("0 AUD/EUR", Ui.Get<ToolStripStatusLabel>(form, "ExchangeRateToolStripStatusLabel").Text);
+
+            Ui.Pick(form, "FromListBox", "USD");
+            Ui.Type(form, "100\r");
+            Assert.Equal("84.88613", To(form));
+            Ui.Pick(form, "FromListBox", "AUD");
+            Ui.Type(form, "\r");
+            Assert.Equal("0", To(form));
+            Assert.Equal("Ready", Ui.Status(form));
             form.Dispose();
         }
 

@@ -305,6 +305,7 @@ namespace ExtendedCurrencyConverter
             this.EditToolStripMenuItem.Name = "EditToolStripMenuItem";
             resources.ApplyResources(this.EditToolStripMenuItem, "EditToolStripMenuItem");
             this.EditToolStripMenuItem.MouseEnter += new System.EventHandler(this.EditToolStripMenuItem_MouseEnter);
+            this.EditToolStripMenuItem.MouseLeave += new System.EventHandler(this.ItemLeave);
             // 
             // CopyToolStripMenuItem
             // 
@@ -393,6 +394,7 @@ namespace ExtendedCurrencyConverter
             resources.ApplyResources(this.EnglishToolStripMenuItem, "EnglishToolStripMenuItem");
             this.EnglishToolStripMenuItem.Click += new System.EventHandler(this.EnglishToolStripMenuItem_Click);
             this.EnglishToolStripMenuItem.MouseEnter += new System.EventHandler(this.EnglishToolStripMenuItem_MouseEnter);
+            this.EnglishToolStripMenuItem.MouseLeave += new System.EventHandler(this.ItemLeave);
             // 
             // CalcToolStripMenuItem
             // 

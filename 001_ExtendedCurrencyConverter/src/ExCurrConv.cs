@@ -34,7 +34,8 @@ namespace ExtendedCurrencyConverter
         /// <summary>
         /// Set by FromTextBoxFormatting and FromTextBoxDeformatting so the TextChanged raised by
         /// their own Text assignment skips the parse-and-rewrite step. That step would strip the
-        /// group separators just added. The next TextChanged clears it.
+        /// group separators just added. Each clears it after its assignment, which raises no
+        /// TextChanged when the text is unchanged.
         /// </summary>
         private bool formatting;
 
@@ -775,6 +776,7 @@ namespace ExtendedCurrencyConverter
                     FromTextBox.Text = FromAmount.ToString() + CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
                 }
                 else FromTextBox.Text = FromAmount.ToString();
+                formatting = false;
             }
             catch (Exception)
             {
@@ -805,6 +807,7 @@ namespace ExtendedCurrencyConverter
                     FromAmount = Math.Round(FromAmount, 5, MidpointRounding.AwayFromZero);
                     FromTextBox.Text = string.Format(CultureInfo.CurrentCulture, "{0:#,##0.#####}", FromAmount);
                 }
+                formatting = false;
             }
             catch (Exception)
             {
@@ -939,8 +942,8 @@ namespace ExtendedCurrencyConverter
             {
                 // Positions come from ExchangeRatesSortedList and are reused for
                 // ParitiesSortedList, which relies on both lists being aligned. A missing
-                // selection or unknown code ends in the empty catch, so ToAmount keeps its
-                // previous value.
+                // selection or a code with no loaded rate ends in the last catch, which shows 0 and
+                // the Ready status instead of Converted.
                 try
                 {
                     int fromIndex = ExchangeRates.ExchangeRatesSortedList.IndexOfKey(FromListBox.SelectedItem.ToString().Substring(0, 3));
@@ -967,6 +970,9 @@ namespace ExtendedCurrencyConverter
                 }
                 catch (Exception)
                 {
+                    ToAmount = 0;
+                    StatusBarStatusTextReady();
+                    return;
                 }
             }
             finally
@@ -1216,6 +1222,10 @@ namespace ExtendedCurrencyConverter
 
         private void ExCurrConv_Resize(object sender, EventArgs e)
         {
+            // A minimized window keeps the state and size stored before, so the next start does
+            // not open minimized.
+            if (WindowState == FormWindowState.Minimized)
+                return;
             ApplicationSettings.mainFormWindowState = this.WindowState;
 
             bool saveMainFormSize = ApplicationSettings.saveMainFormSize;

@@ -117,11 +117,13 @@ namespace ExtendedCurrencyConverter
             try
             {
                 DefaultCurrencyListBox.SelectedIndex = Locale.CurrencyNamesList.IndexOfKey(ApplicationSettings.defaultCurrency);
+                if (DefaultCurrencyListBox.SelectedIndex == -1)
+                    throw new ArgumentException(ApplicationSettings.defaultCurrency);
             }
             catch (Exception)
             {
-                // Falls back to the data source's own currency when the saved default cannot be
-                // selected.
+                // Falls back to the data source's own currency when the saved default is missing
+                // or not in the list, where IndexOfKey gives -1 and selects nothing.
                 DefaultCurrencyListBox.SelectedIndex = Locale.CurrencyNamesList.IndexOfKey(DataSourceCNB.Currency);
             }
             // On first run, Cancel and the close box are disabled, so the dialog can only be left
