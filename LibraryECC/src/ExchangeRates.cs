@@ -70,7 +70,7 @@ namespace LibraryECC
                         + Path.DirectorySeparatorChar +
                         "Extended Currency Converter" + Path.DirectorySeparatorChar;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     return null;
                 }
@@ -91,9 +91,7 @@ namespace LibraryECC
                 // Any value other than those listed falls back to this source.
                 case 0:
                 default:
-                    httpAddressList = new string[listCount];
                     httpAddressList = DataSourceCNB.HttpAddressList;
-                    xmlRenameMask = new string[listCount];
                     xmlRenameMask = DataSourceCNB.XmlRenameMask;
                     httpErrorPage = DataSourceCNB.HttpErrorPage;
                     currency = DataSourceCNB.Currency;
@@ -116,7 +114,7 @@ namespace LibraryECC
             }
         }
 
-        #region Xml data files and folder management - 3 of 3
+        #region Xml data files and folder management
 
         /// <summary>
         /// Moves each existing list file to its backup name so a fresh download can take its place.
@@ -175,7 +173,7 @@ namespace LibraryECC
                     {
                         File.Move(xmlDataFilePathBackup[i], xmlDataFilePath[i]);
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
                         rollbackFailCount++;
                     }
@@ -195,7 +193,7 @@ namespace LibraryECC
                     Directory.CreateDirectory(xmlDataFolderPath);
                     xmlDataFolderExist = true;
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     xmlDataFolderExist = false;
                 }
@@ -255,10 +253,9 @@ namespace LibraryECC
             /* Issue date of list */
             bool issueDateExchangeRatesListLoaded = false;
 
-            foreach (string list in xmlDataFilePath)
+            foreach (string path in xmlDataFilePath)
             {
                 /* Xml structures - all Xml documents are almost same */
-                string path = list;
                 XmlDocument xmlDoc = new XmlDocument();
                 // No external resources referenced by the document are resolved while loading.
                 xmlDoc.XmlResolver = null;
@@ -309,8 +306,7 @@ namespace LibraryECC
         /// </summary>
         public static void DataSourceCurrencyValues(string dataSourceCurrency)
         {
-            // 1000 with scale 3 is 1.000, i.e. a rate of 1.
-            ExchangeRatesSortedList.Add(dataSourceCurrency, new decimal(1000, 0, 0, false, 3));
+            ExchangeRatesSortedList.Add(dataSourceCurrency, 1.000m);
             ParitiesSortedList.Add(dataSourceCurrency, 1);
         }
 
