@@ -230,7 +230,6 @@ namespace ExtendedCurrencyConverter
             // Copies the chosen source into ExchangeRates. This runs again after Preferences
             // closes, so a change takes effect without a restart.
             ExchangeRates.dataSource = ApplicationSettings.dataSource;
-            int dSource = ExchangeRates.dataSource;
 
             DataSourceToolStripStatusLabel.Text = string.Empty;
             DataSourceToolStripStatusLabel.Text = Locale.dataSourceCNBNameLong;
@@ -269,7 +268,6 @@ namespace ExtendedCurrencyConverter
 
             StatusToolStripStatusLabel.Text = string.Empty;
             StatusToolStripStatusLabel.Text = statusText;
-            int dSource = ApplicationSettings.dataSource;
             DataSourceToolStripStatusLabel.Text = string.Empty;
             DataSourceToolStripStatusLabel.Text = Locale.dataSourceCNBNameLong;
         }
@@ -950,8 +948,8 @@ namespace ExtendedCurrencyConverter
                     int toIndex = ExchangeRates.ExchangeRatesSortedList.IndexOfKey(ToListBox.SelectedItem.ToString().Substring(0, 3));
 
                     // UAPR
-                    int fromAmount = ExchangeRates.ParitiesSortedList.Values[fromIndex];
-                    int toAmount = ExchangeRates.ParitiesSortedList.Values[toIndex];
+                    int fromParity = ExchangeRates.ParitiesSortedList.Values[fromIndex];
+                    int toParity = ExchangeRates.ParitiesSortedList.Values[toIndex];
 
                     // UER
                     decimal fromValueExchange = ExchangeRates.ExchangeRatesSortedList.Values[fromIndex];
@@ -960,7 +958,7 @@ namespace ExtendedCurrencyConverter
                     // Divides by the source parity, converts through the two rates, and scales to
                     // the target parity. For example, 100 units at rate 25 per 1 unit, into a
                     // currency at 20 per 100 units, gives (100 / 1) * 25 / 20 * 100 = 12500.
-                    ToAmount = (FromAmount / fromAmount) * fromValueExchange / toValueExchange * toAmount;
+                    ToAmount = (FromAmount / fromParity) * fromValueExchange / toValueExchange * toParity;
                 }
                 catch (DivideByZeroException)
                 {
@@ -1164,18 +1162,18 @@ namespace ExtendedCurrencyConverter
             // current data, for swithing
             string fromAmount = FromTextBox.Text;
             string toAmount = ToTextBox.Text;
-            int fromIndexX = FromListBox.SelectedIndex;
-            int fromFilterIndexX = FromFilterComboBox.SelectedIndex;
-            int toIndexX = ToListBox.SelectedIndex;
-            int toFilterIndexX = ToFilterComboBox.SelectedIndex;
+            int fromIndex = FromListBox.SelectedIndex;
+            int fromFilterIndex = FromFilterComboBox.SelectedIndex;
+            int toIndex = ToListBox.SelectedIndex;
+            int toFilterIndex = ToFilterComboBox.SelectedIndex;
 
             FromTextBox.Text = toAmount;
-            FromFilterComboBox.SelectedIndex = toFilterIndexX;
-            FromListBox.SelectedIndex = toIndexX;
+            FromFilterComboBox.SelectedIndex = toFilterIndex;
+            FromListBox.SelectedIndex = toIndex;
 
             ToTextBox.Text = fromAmount;
-            ToFilterComboBox.SelectedIndex = fromFilterIndexX;
-            ToListBox.SelectedIndex = fromIndexX;
+            ToFilterComboBox.SelectedIndex = fromFilterIndex;
+            ToListBox.SelectedIndex = fromIndex;
 
             try
             {
@@ -1201,7 +1199,7 @@ namespace ExtendedCurrencyConverter
             String webPage = "http://currency-tool.example";
             try
             {
-                System.Diagnostics.Process.Start(webPage);
+                Process.Start(webPage);
             }
             catch (Exception)
             {
@@ -1228,19 +1226,15 @@ namespace ExtendedCurrencyConverter
                 return;
             ApplicationSettings.mainFormWindowState = this.WindowState;
 
-            bool saveMainFormSize = ApplicationSettings.saveMainFormSize;
             // When sizes are not saved, the default size is stored, so the next start ignores the
             // current size.
-            if (!saveMainFormSize)
+            if (!ApplicationSettings.saveMainFormSize)
             {
                 ApplicationSettings.mainFormSize = Settings.Default.mainFromSizeDefault;
             }
             else
             {
-                if (saveMainFormSize)
-                    ApplicationSettings.mainFormSize = this.Size;
-                else
-                    ApplicationSettings.mainFormSize = this.Size;
+                ApplicationSettings.mainFormSize = this.Size;
             }
         }
 
