@@ -24,7 +24,7 @@ namespace ExtendedCurrencyConverter
             InfoLabel.Text = Locale.currencyInfoLabelInfo;
             // The order here sets the row indexes used on selection.
             foreach (KeyValuePair<string, string> pair in Locale.CurrencyNamesList)
-                CurrencyListBox.Items.Add(pair.Key + '\x9' + pair.Value);
+                CurrencyListBox.Items.Add(pair.Key + '\t' + pair.Value);
             // Clears the designer placeholder "Text" until a currency is picked.
             CurrencyInfoRichTextBox.Text = string.Empty;
             CloseButton.Text = Locale.currencyInfoButtonClose;

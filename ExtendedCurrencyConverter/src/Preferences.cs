@@ -51,8 +51,6 @@ namespace ExtendedCurrencyConverter
 
         private void Preferences_Load(object sender, EventArgs e)
         {
-            // Constant so it can serve as a case label in the first-run switch.
-            const bool Compare = true;
             // If size is not saved, the position box is never checked from settings. Unchecking
             // the size box raises its CheckedChanged handler, which also clears and disables the
             // position box.
@@ -130,7 +128,7 @@ namespace ExtendedCurrencyConverter
             // through OK, which applies and saves. Apply turns them back on afterwards.
             switch (ApplicationSettings.isFirstRun)
             {
-                case Compare:
+                case true:
                     CancelPreferencesButton.Enabled = false;
                     this.ControlBox = false;
                     break;
@@ -215,7 +213,7 @@ namespace ExtendedCurrencyConverter
         static void RegionalSettings()
         {
             // Since there's no event handler, we have to check for the end of the run manually
-            using (System.Diagnostics.Process p = new System.Diagnostics.Process() { })
+            using (System.Diagnostics.Process p = new System.Diagnostics.Process())
             {
                 var thisOS = System.Environment.OSVersion;
 
@@ -377,7 +375,7 @@ namespace ExtendedCurrencyConverter
             else
             {
                 // Fallback currency key used when nothing is selected.
-                ApplicationSettings.defaultCurrency = "CZK";
+                ApplicationSettings.defaultCurrency = DataSourceCNB.Currency;
             }
             // Cleared before saving so the next opening of the dialog allows Cancel and the close
             // box.
