@@ -88,15 +88,15 @@ namespace ExtendedCurrencyConverter.Tests
             }
         }
 
-        /// <summary>
-        /// Puts a program of that name first on PATH that leaves a marker file when run; returns
-        /// the marker's path.
-        /// </summary>
         public static string NewFolder()
         {
             return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
         }
 
+        /// <summary>
+        /// Puts a program of that name first on PATH that leaves a marker file when run; returns
+        /// the marker's path.
+        /// </summary>
         public static string FakeProgram(string name)
         {
             string folder = NewFolder();
